@@ -14,13 +14,11 @@ switch (args[0])
 		var clock = new Timer_Script();
 		var finishLine = new FinishLineController_Script();
 		finishLine.Start();
-		float last = 0;
 		foreach (var crossing in args.Skip(2))
 		{
 			var parts = crossing.Split('@');
 			float at = float.Parse(parts[1], CultureInfo.InvariantCulture);
-			Time.deltaTime = at - last;
-			last = at;
+			Time.deltaTime = at - Timer_Script.timer;
 			clock.Update();
 			finishLine.OnTriggerEnter(new Collider { tag = parts[0] });
 		}
