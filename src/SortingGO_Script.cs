@@ -8,15 +8,15 @@ public class SortingGO_Script : MonoBehaviour {
 	 static public GameObject[] SortArray ( GameObject[] arrToSort  ){
 	 //perform selection sort on the GameObject[] array and returned the sorted array
 	int i= 0;
-	for( ; i < (arrToSort).Length; i++)
+	for( ; i < arrToSort.Length; i++)
 	   {
 	    int j= i+1;   
-	    for( ; j< (arrToSort).Length; j++)
+	    for( ; j< arrToSort.Length; j++)
 	    {
 	   // Any pair out of order is swapped at once, so position i ends holding the smallest
 	   // remaining value.
-	   if (UnityScript.Lang.UnityBuiltins.parseInt( arrToSort[i].gameObject.name.ToString())>
-	       UnityScript.Lang.UnityBuiltins.parseInt( arrToSort[j].gameObject.name.ToString())  )
+	   if (UnityScript.Lang.UnityBuiltins.parseInt( arrToSort[i].name)>
+	       UnityScript.Lang.UnityBuiltins.parseInt( arrToSort[j].name)  )
 	    {
 	    GameObject temp= arrToSort[i];
 	    arrToSort[i]=arrToSort[j];

@@ -15,7 +15,6 @@ namespace UnityEngine {
 	public class GameObject {
 		public string name;
 		public GameObject ( string name ) { this.name = name; }
-		public GameObject gameObject { get { return this; } }
 	}
 
 	public static class PlayerPrefs {
