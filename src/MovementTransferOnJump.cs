@@ -1,5 +1,4 @@
 using System;
-using UnityScript.Lang;
 
 /// <summary>
 /// Serializable so the value can be stored with serialized data.
